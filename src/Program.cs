@@ -25,11 +25,9 @@ namespace órai8
             if (muvelet == 1)
             {
                 
-                int ossz = 0;
+                long ossz = 0;
                 for (int i = 0; i < bemenet.Length; i++)
                 {
-                    // Unchecked addition: a sum beyond int.MaxValue wraps around silently instead
-                    // of throwing.
                     ossz += bemenet[i];
                 }
                 Console.WriteLine(ossz);
